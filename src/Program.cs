@@ -11,9 +11,9 @@ namespace valtatix
         [STAThread]
         static void Main(string[] args)
         {
-            frmPunchout x = new frmPunchout();
+            frmMain x = new frmMain();
 
-            // Runs the password form until it is closed.
+            // Runs the main window, which opens the password forms, until it is closed.
             Application.Run(x);
             return;
         }
