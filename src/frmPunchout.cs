@@ -204,7 +204,8 @@ namespace valtatix
 
             x = x.Replace(" ", "");
 
-            if (c != null && c.Focused && x.Length == 10)
+            // A null sender is the constructor's call, which decodes the starting password.
+            if ((c == null || c.Focused) && x.Length == 10)
             {
                 decrypt(x);
             }
