@@ -229,7 +229,7 @@ namespace valtatix {
             // 
             this.nudMoney1.Location = new System.Drawing.Point(89, 145);
             this.nudMoney1.Maximum = new decimal(new int[] {
-            9999,
+            999,
             0,
             0,
             0});
