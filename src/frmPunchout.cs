@@ -327,7 +327,7 @@ namespace valtatix
 
                 for (int i = 0; i < 5; i++)
                 {
-                    if (un[i] > 10)
+                    if (un[i] > 9)
                     {
                         throw new Exception("Wrong value");
                     }
