@@ -155,6 +155,12 @@ namespace valtatix
             int checksum = 0;
             int tmpChecksum = 0;
             string password = txtPassword.Text.Replace(" ", "");
+            // A character typed over with a space leaves fewer than 22 to decode.
+            if (password.Length < 22)
+            {
+                lblValid.Text = "Invalid";
+                return;
+            }
             int prev = 0;
             int carry = 0;
             for (int i = 0; i < 22; i++)

@@ -69,6 +69,11 @@ namespace valtatix.Tests
                 password.Text = "C" + password.Text.Substring(1);
                 Private.Call(form, "decrypt");
                 Assert.Equal("Invalid", Private.Get<Label>(form, "lblValid").Text);
+                // A character typed over with a space leaves 26 characters but only 21 to decode.
+                Private.Get<Label>(form, "lblValid").Text = "";
+                password.Text = " " + password.Text.Substring(1);
+                Private.Call(form, "decrypt");
+                Assert.Equal("Invalid", Private.Get<Label>(form, "lblValid").Text);
             }
         }
     }
