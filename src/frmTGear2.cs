@@ -195,8 +195,16 @@ namespace valtatix
                 globalValues[i] = val;
             }
             tmpChecksum %= 109;
+            // The checksum can also pass with an armor of 4, money above 999 or country 16, which
+            // no control holds.
+            bool outOfRange = globalValues[12] > 999 || globalValues[25] > 999 || globalValues[27] > 15;
+            for (int i = 6; i < 9; i++)
+            {
+                // Side, rear and front armor; player 2's are 13 fields after player 1's.
+                outOfRange |= globalValues[i] > 3 || globalValues[i + 13] > 3;
+            }
             
-            if (checksum != tmpChecksum)
+            if (checksum != tmpChecksum || outOfRange)
             {
                 lblValid.Text = "Invalid";
                 return;

@@ -59,7 +59,7 @@ namespace valtatix.Tests
         }
 
         [Fact]
-        public void ChangedCharacterMakesThePasswordInvalid()
+        public void BrokenPasswordsReadInvalid()
         {
             using (var form = new frmTGear2())
             {
@@ -74,6 +74,13 @@ namespace valtatix.Tests
                 password.Text = " " + password.Text.Substring(1);
                 Private.Call(form, "decrypt");
                 Assert.Equal("Invalid", Private.Get<Label>(form, "lblValid").Text);
+                // Engine 3 and money 1000 pass the checksum, but money is past the box's maximum:
+                // nothing is loaded.
+                Private.Get<Label>(form, "lblValid").Text = "";
+                password.Text = "?B#V MJPC GBCY L5DJD 41YDD";
+                Private.Call(form, "decrypt");
+                Assert.Equal("Invalid", Private.Get<Label>(form, "lblValid").Text);
+                Assert.Equal(0, Box(form, "nudEngine1").Value);
             }
         }
     }
