@@ -43,7 +43,7 @@ namespace valtatix
 		/// <summary>
 		/// Choose the automatic or manual transmission
 		/// </summary>
-		[Category("Options"), DefaultValue(0), Description("Choose the automatic or manual transmission.")]
+		[Category("Options"), DefaultValue(false), Description("Choose the automatic or manual transmission.")]
 		public bool Automatic
 		{
 			// True only when bit 15 is set and no higher bit is.
@@ -76,7 +76,7 @@ namespace valtatix
 		/// <summary>
 		/// Choose whether you want the speed displayed in MPH or KM/H
 		/// </summary>
-		[DefaultValue(0), Category("Options"), Description("Choose whether you want the speed displayed in MPH or KM/H")]
+		[DefaultValue(true), Category("Options"), Description("Choose whether you want the speed displayed in MPH or KM/H")]
 		public bool MPH
 		{
 			// speed 0 means MPH; any other value reads as KM/H.
