@@ -175,10 +175,10 @@ namespace valtatix
             /* Day */
             int r1 = (bytes[1] & 0xF0) >> 4;
             int r2 = (bytes[1] & 0x0F);
-            // Day is stored as two decimal digits in nibbles, e.g. 0x47 is day 47. Nibbles up to
-            // 15 allow 165, hence the check against 99.
+            // Day is stored as two decimal digits in nibbles, e.g. 0x47 is day 47. A nibble above 9
+            // is no digit.
             int day = r1 * 10 + r2;
-            if (day > 99)
+            if (r1 > 9 || r2 > 9)
             {
                 err = true;
                 M = "Day not valid.";
