@@ -325,7 +325,7 @@ namespace valtatix
                     throw new Exception("Wrong Title");
                 }
 
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < 6; i++)
                 {
                     if (un[i] > 9)
                     {

@@ -57,7 +57,7 @@ namespace valtatix.Tests
         [InlineData("2681512933", "Invalid: CRC")]
         [InlineData("9625657408", "Invalid: Wrong Title")]
         [InlineData("1466327326", "Invalid: Wrong value")]
-        [InlineData("0989217536", "Invalid: Too many KOs")]
+        [InlineData("4349169254", "Invalid: Too many KOs")]
         public void RejectedPasswordSaysWhy(string password, string label)
         {
             using (var form = new frmPunchout())
