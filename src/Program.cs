@@ -11,11 +11,8 @@ namespace valtatix
         [STAThread]
         static void Main(string[] args)
         {
-            frmMain x = new frmMain();
-
             // Runs the main window, which opens the password forms, until it is closed.
-            Application.Run(x);
-            return;
+            Application.Run(new frmMain());
         }
     }
 }
