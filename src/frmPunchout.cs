@@ -82,7 +82,7 @@ namespace valtatix
 
             vals[7] = vals[3] | vals[6];
 
-            int entries = titles[vals[7]];
+            int shifts = titles[vals[7]];
 
             // interleave
             byte[] shufbuf = new byte[10];
@@ -128,7 +128,7 @@ namespace valtatix
             }
 
             // lfsr
-            for (int loop = entries; loop > 0; loop--)
+            for (int loop = shifts; loop > 0; loop--)
             {
                 int or = 0;
 
@@ -155,7 +155,7 @@ namespace valtatix
             }
 
             // Digit 9's low two bits are clear here; decrypt reads the shift count back from them.
-            pwo[9] |= (byte)entries;
+            pwo[9] |= (byte)shifts;
 
             for (int j = 9; j > -1; j--)
             {
@@ -180,9 +180,9 @@ namespace valtatix
         {
             Control c = sender as Control;
 
-            string x = txtPassword.Text;
+            string pw = txtPassword.Text;
 
-            switch (x)
+            switch (pw)
             {
                 // Compared before spaces are stripped, since the masked text keeps its literal
                 // spaces.
@@ -202,12 +202,12 @@ namespace valtatix
                     break;
             }
 
-            x = x.Replace(" ", "");
+            pw = pw.Replace(" ", "");
 
             // A null sender is the constructor's call, which decodes the starting password.
-            if ((c == null || c.Focused) && x.Length == 10)
+            if ((c == null || c.Focused) && pw.Length == 10)
             {
-                decrypt(x);
+                decrypt(pw);
             }
             else
             {
@@ -233,13 +233,13 @@ namespace valtatix
 
             //un-lfsr
 
-            int loop = pwo[9] & 0x3;
+            int shifts = pwo[9] & 0x3;
 
             // Reverses encrypt's shifts; a carry enters at bit 3 and becomes the next digit's top
             // bit.
-            if (loop > 0)
+            if (shifts > 0)
             {
-                for (int i = loop; i > 0; i--)
+                for (int i = shifts; i > 0; i--)
                 {
                     for (int j = 0; j < 10; j++)
                     {
@@ -296,22 +296,22 @@ namespace valtatix
 
             crc ^= 0xFF;
 
-            int L;
+            int wins;
 
-            L = un[1];
-            L += un[0] * 10;
+            wins = un[1];
+            wins += un[0] * 10;
 
-            int W;
+            int losses;
 
-            W = un[3];
-            W += un[2] * 10;
+            losses = un[3];
+            losses += un[2] * 10;
 
-            int K;
+            int kos;
 
-            K = un[5];
-            K += un[4] * 10;
+            kos = un[5];
+            kos += un[4] * 10;
 
-            int T = un[6];
+            int title = un[6];
 
             try
             {
@@ -320,7 +320,7 @@ namespace valtatix
                     throw new Exception("CRC");
                 }
 
-                if (titles[un[7]] != loop)
+                if (titles[un[7]] != shifts)
                 {
                     throw new Exception("Wrong Title");
                 }
@@ -333,22 +333,22 @@ namespace valtatix
                     }
                 }
 
-                if (T > 2)
+                if (title > 2)
                 {
                     throw new Exception("Invalid Title");
                 }
 
-                if (K > L)
+                if (kos > wins)
                 {
                     throw new Exception("Too many KOs");
                 }
 
-                if (L < 3)
+                if (wins < 3)
                 {
                     throw new Exception("Not enough Wins");
                 }
 
-                if (W > 2)
+                if (losses > 2)
                 {
                     throw new Exception("Too many Losses");
                 }
@@ -362,10 +362,10 @@ namespace valtatix
             lblValidity.Text = "Valid";
             // Wins first: its handler raises the KO maximum, else a KO value above the old maximum
             // would throw.
-            nudWins.Value = L;
-            nudLosses.Value = W;
-            nudKOs.Value = K;
-            cbTitle.SelectedIndex = T;
+            nudWins.Value = wins;
+            nudLosses.Value = losses;
+            nudKOs.Value = kos;
+            cbTitle.SelectedIndex = title;
         }
     }
 }
