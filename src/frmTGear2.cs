@@ -15,7 +15,7 @@ namespace valtatix
         /// its radix or it spills into the next field. Control type uses 10 so manual 0-4 and
         /// automatic 5-9 both fit. Country uses 65 because its index is stored times four.
         /// </summary>
-        private static int[] loops = { 4, 4, 4, 4, 4, 4, 5, 5, 5, 8, 2, 10, 0x500, 4, 4, 4, 4, 4, 4, 5, 5, 5, 8, 2, 10, 0x500, 3, 0x41, 2 };
+        private static int[] radixes = { 4, 4, 4, 4, 4, 4, 5, 5, 5, 8, 2, 10, 0x500, 4, 4, 4, 4, 4, 4, 5, 5, 5, 8, 2, 10, 0x500, 3, 0x41, 2 };
 
         public frmTGear2()
         {
@@ -78,7 +78,7 @@ namespace valtatix
             int[] globalValues = { engine1, wetTires1, dryTires1, gearbox1, nitro1, gasTank1, sideArmor1, rearArmor1, frontArmor1, color1, speed1, ctype1, money1, engine2, wetTires2, dryTires2, gearbox2, nitro2, gasTank2, sideArmor2, rearArmor2, frontArmor2, color2, speed2, ctype2, money2, difficulty, country, players
 
             };
-            BigInteger globalBits = new BigInteger(new byte[16]);
+            BigInteger globalBits = BigInteger.Zero;
             int checksum = 0;
             string password = "";
             int carry = 0;
@@ -96,7 +96,7 @@ namespace valtatix
                 {
                     val <<= 2;
                 }
-                encode(val, loops[i], ref globalBits);
+                encode(val, radixes[i], ref globalBits);
                 // The checksum sums the raw values, flag included. The cast to short makes 0x8003
                 // count as -32765, and the mask keeps the sum in 16 bits, e.g. 10 plus 0x8003
                 // gives 32781.
@@ -124,16 +124,16 @@ namespace valtatix
         }
 
         /// <summary>
-        /// Computes globalBits * loop + val by shift-and-add over the bits of loop; e.g. globalBits
-        /// 7, val 2, loop 4 gives 30.
+        /// Computes globalBits * radix + val by shift-and-add over the bits of radix; e.g.
+        /// globalBits 7, val 2, radix 4 gives 30.
         /// </summary>
-        private void encode(int val, int loop, ref BigInteger globalBits)
+        private void encode(int val, int radix, ref BigInteger globalBits)
         {
-            BigInteger tmpVal = (BigInteger)val;
-            while (loop != 0)
+            BigInteger tmpVal = val;
+            while (radix != 0)
             {
-                bool bit = (loop & 1) == 1;
-                loop >>= 1;
+                bool bit = (radix & 1) == 1;
+                radix >>= 1;
                 if (bit)
                 {
                     tmpVal += globalBits;
@@ -150,7 +150,7 @@ namespace valtatix
         /// </summary>
         private void decrypt()
         {
-            BigInteger globalBits = new BigInteger(new byte[16]);
+            BigInteger globalBits = BigInteger.Zero;
             int[] globalValues = new int[29];
             int checksum = 0;
             int tmpChecksum = 0;
@@ -178,7 +178,7 @@ namespace valtatix
             checksum = decode(109, ref globalBits);
             for (int i = 28; i > -1; i--)
             {
-                int val = decode(loops[i], ref globalBits);
+                int val = decode(radixes[i], ref globalBits);
                 if (i == 27)
                 {
                     val >>= 2;
@@ -247,13 +247,13 @@ namespace valtatix
         }
 
         /// <summary>
-        /// Long division of the low 112 bits of globalBits by loop, one 16-bit word at a time from
+        /// Long division of the low 112 bits of globalBits by radix, one 16-bit word at a time from
         /// the top. Returns the remainder and leaves the quotient in globalBits.
         /// </summary>
-        private int decode(int loop, ref BigInteger globalBits)
+        private int decode(int radix, ref BigInteger globalBits)
         {
             int val = 0;
-            BigInteger tmpBits = new BigInteger(new byte[14]);
+            BigInteger tmpBits = BigInteger.Zero;
             for (int i = 6; i > -1; i--)
             {
                 int carry = 0;
@@ -262,9 +262,9 @@ namespace valtatix
                 for (int b = 0; b < 16; b++)
                 {
                     val = rol16(val, ref carry);
-                    if (val >= loop)
+                    if (val >= radix)
                     {
-                        val -= loop;
+                        val -= radix;
                         carry = 1;
                     }
                     bits = rol16(bits, ref carry);
