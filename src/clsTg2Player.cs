@@ -38,7 +38,7 @@ namespace valtatix
 		{
 			get { return money; }
 			// Only the upper bound is enforced; 12000 is stored as 9999.
-			set { if (value > ( 9999 )) value = ( 9999 ); money = value; }
+			set { if (value > 9999) value = 9999; money = value; }
 		}
 		/// <summary>
 		/// Choose the automatic or manual transmission
