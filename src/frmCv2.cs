@@ -118,16 +118,16 @@ namespace valtatix
 
             string p1 = txtPassword1.Text, p2 = txtPassword2.Text, p3 = txtPassword3.Text, p4 = txtPassword4.Text;
             // cbVersion index 0 selects the USA set and index 1 the Europe set.
-            string chars = csets[cbVersion.SelectedIndex];
+            string cset = csets[cbVersion.SelectedIndex];
             int pos;
             for (pos = 0; pos < 4; pos++)
             {
                 // The & 31 keeps five bits, so only the first 32 characters of a set map to
                 // distinct values.
-                this.chars[pos] = (byte)(chars.IndexOf(p1[pos]) & 31);
-                this.chars[pos + 4] = (byte)(chars.IndexOf(p2[pos]) & 31);
-                this.chars[pos + 8] = (byte)(chars.IndexOf(p3[pos]) & 31);
-                this.chars[pos + 12] = (byte)(chars.IndexOf(p4[pos]) & 31);
+                this.chars[pos] = (byte)(cset.IndexOf(p1[pos]) & 31);
+                this.chars[pos + 4] = (byte)(cset.IndexOf(p2[pos]) & 31);
+                this.chars[pos + 8] = (byte)(cset.IndexOf(p3[pos]) & 31);
+                this.chars[pos + 12] = (byte)(cset.IndexOf(p4[pos]) & 31);
             }
 
             bytes = convert_bits(this.chars, 5, 8);
@@ -358,12 +358,12 @@ namespace valtatix
         private void showpass()
         {
             string ret = "";
-            string chars = csets[cbVersion.SelectedIndex];
+            string cset = csets[cbVersion.SelectedIndex];
             int i;
             for (i = 0; i < 16; i++)
             {
                 byte c = this.chars[i];
-                ret += chars[c];
+                ret += cset[c];
             }
 
             txtPassword1.Text = ret.Substring(0, 4);
